@@ -1,6 +1,9 @@
 [System.Serializable]
 public partial class logo : UnityEngine.MonoBehaviour
 {
+	public UnityEngine.UI.Image img;
+	public bool bolo;
+
 	public virtual void Awake ()
 	{
 		UnityEngine.Color color = ((UnityEngine.UI.Graphic)img).color;
