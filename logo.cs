@@ -6,9 +6,9 @@ public partial class logo : UnityEngine.MonoBehaviour
 
 	public virtual void Awake ()
 	{
-		UnityEngine.Color color = ((UnityEngine.UI.Graphic)img).color;
+		UnityEngine.Color color = img.color;
 		color.a = 0;
-		((UnityEngine.UI.Graphic)img).color = color;
+		img.color = color;
 	}
 	
 	public virtual System.Collections.IEnumerator loadScene ()
@@ -19,14 +19,14 @@ public partial class logo : UnityEngine.MonoBehaviour
 	
 	public virtual void Update ()
 	{
-		if (!(bolo))
+		if (!bolo)
 		{
-			UnityEngine.Color color = ((UnityEngine.UI.Graphic)img).color;
+			UnityEngine.Color color = img.color;
 			// Alpha rises by about 1 per second of frame time, so the fade takes roughly one
 			// second whatever the frame rate.
 			color.a += UnityEngine.Time.deltaTime;
-			((UnityEngine.UI.Graphic)img).color = color;
-			if (!(((UnityEngine.UI.Graphic)img).color.a < 1))
+			img.color = color;
+			if (img.color.a >= 1)
 			{
 				// Set before starting the coroutine so the scene load starts only once.
 				bolo = true;
